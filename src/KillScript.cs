@@ -1,6 +1,8 @@
 [global::System.Serializable]
 public partial class KillScript : global::UnityEngine.MonoBehaviour
 {
+    public float deadTime;
+    
     public KillScript() {
     }
     

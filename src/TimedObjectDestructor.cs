@@ -1,6 +1,9 @@
 [global::System.Serializable]
 public partial class TimedObjectDestructor : global::UnityEngine.MonoBehaviour
 {
+    public float timeOut;
+    public bool detachChildren;
+    
     public TimedObjectDestructor()
     {
         timeOut = 1.0f;

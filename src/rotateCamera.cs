@@ -1,6 +1,8 @@
 [global::System.Serializable]
 public partial class rotateCamera : global::UnityEngine.MonoBehaviour
 {
+    public global::UnityEngine.Transform target;
+    
     public rotateCamera() {
     }
     

@@ -1,6 +1,8 @@
 [global::System.Serializable]
 public partial class rotation : global::UnityEngine.MonoBehaviour
 {
+    public global::UnityEngine.GameObject GameCamera;
+    
     public rotation() {
     }
     
