@@ -10,8 +10,7 @@ public partial class rotation : global::UnityEngine.MonoBehaviour
     {
         // Copies the camera's rotation, so this faces the viewer by staying parallel to the
         // screen.
-        global::UnityEngine.Quaternion temp = GameCamera.transform.rotation;
-        this.transform.rotation = temp;
+        this.transform.rotation = GameCamera.transform.rotation;
     }
     
     public virtual void Main() {
